@@ -1,0 +1,9 @@
+/// <summary>
+/// Implicit values from Fragile = 0.
+/// </summary>
+public enum RelicInteractionType
+{
+  Fragile,
+  Charging,
+  Instant,
+}

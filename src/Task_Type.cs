@@ -1,0 +1,32 @@
+#nullable disable
+/// <summary>
+/// Values are explicit and consecutive from NONE = 0 to IMPRISONED = 24; new types should take 25.
+/// </summary>
+public enum Task_Type
+{
+  NONE = 0,
+  FOLLOW = 1,
+  CHOP_WOOD = 2,
+  COMBAT = 3,
+  ARCHER = 4,
+  SHIELD = 5,
+  FARMER = 6,
+  COOK = 7,
+  EAT = 8,
+  DANCER = 9,
+  DEFENCE_TOWER = 10, // 0x0000000A
+  COLLECT_DUNGEON_RESOURCES = 11, // 0x0000000B
+  SLEEP = 12, // 0x0000000C
+  ASTROLOGIST = 13, // 0x0000000D
+  BARRACKS = 14, // 0x0000000E
+  BUILDING_FETCH_RESOURCES = 15, // 0x0000000F
+  CLAIM_DWELLING = 16, // 0x00000010
+  PRAY_AT_SHRINE = 17, // 0x00000011
+  BUILDING = 18, // 0x00000012
+  BURY_BUILDING = 19, // 0x00000013
+  ILL = 20, // 0x00000014
+  DISSENTER = 21, // 0x00000015
+  DISSENTER_LISTENER = 22, // 0x00000016
+  DANCE_AT_FIREPIT = 23, // 0x00000017
+  IMPRISONED = 24, // 0x00000018
+}
