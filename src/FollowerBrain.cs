@@ -1,0 +1,6 @@
+/// <summary>
+/// The follower that ITaskProvider chooses tasks for.
+/// </summary>
+public class FollowerBrain
+{
+}
